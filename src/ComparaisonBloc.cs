@@ -48,12 +48,19 @@ namespace ComparaisonDSN
         #region Méthodes
 
         /// <summary>
+        /// Valeur d'une rubrique dans une occurrence, null si l'occurrence ou la rubrique manque
+        /// </summary>
+        private static String Valeur(BlocDsn aBloc, String aCode)
+        {
+            return aBloc == null ? null : aBloc.GetValue(aCode);
+        }
+
+        /// <summary>
         /// Valeur d'une rubrique du bloc, du fichier 1 sinon du fichier 2
         /// </summary>
         protected String Valeur(String aCode)
         {
-            return (FBloc1 == null ? null : FBloc1.GetValue(aCode))
-                ?? (FBloc2 == null ? null : FBloc2.GetValue(aCode)) ?? "";
+            return Valeur(FBloc1, aCode) ?? Valeur(FBloc2, aCode) ?? "";
         }
 
         /// <summary>
@@ -67,8 +74,7 @@ namespace ComparaisonDSN
             if (FBloc2 != null)
                 codes.UnionWith(FBloc2.Rubriques.Keys);
 
-            return codes.Select(x => new Difference(x, FBloc1 == null ? null : FBloc1.GetValue(x),
-                                                       FBloc2 == null ? null : FBloc2.GetValue(x))).ToList();
+            return codes.Select(x => new Difference(x, Valeur(FBloc1, x), Valeur(FBloc2, x))).ToList();
         }
         #endregion Méthodes
     }
