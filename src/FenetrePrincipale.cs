@@ -381,10 +381,9 @@ namespace ComparaisonFichierDSn
                 List<Difference> differenceSociete = salaries[i].GetList();
                 if (differenceSociete != null)
                 {
-                    tvwDetail.Nodes.Add(salaries[i].GetValue("S21.G00.30.019") + " "
+                    TreeNode nodeSalarie = tvwDetail.Nodes.Add(salaries[i].GetValue("S21.G00.30.019") + " "
                                       + salaries[i].GetValue("S21.G00.30.003") + " "
                                       + salaries[i].GetValue("S21.G00.30.004"));
-                    TreeNode nodeSalarie = tvwDetail.Nodes[i];
 
                     // The employee's own block is shown only if its code is not excluded. Every
                     // other section is tested by its fixed block code, so excluding a block hides
