@@ -601,8 +601,8 @@ namespace ComparaisonFichierDSn
         /// <param name="e"></param>
         private void BtnConfiguration_Click(object sender, EventArgs e)
         {
-            SelectionExclusion selectionFichier = new SelectionExclusion();
-            if (selectionFichier.ShowDialog() == DialogResult.OK)
+            SelectionExclusion selectionExclusion = new SelectionExclusion();
+            if (selectionExclusion.ShowDialog() == DialogResult.OK)
             {
                 // Exclusions are checked only while the detail tree is built, so after they are
                 // reloaded the current selection is redrawn. With nothing selected, the detail is
