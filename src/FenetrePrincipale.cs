@@ -310,15 +310,15 @@ namespace ComparaisonFichierDSn
 
             for (int i = 0; i < adhesions.Count(); i++)
             {
-                List<Difference> differenceSociete = adhesions[i].GetList();
-                if (differenceSociete != null)
+                List<Difference> differenceAdhesion = adhesions[i].GetList();
+                if (differenceAdhesion != null)
                 {
                     // One group node is added per membership, labelled with its code and
                     // Valeur001. Entries without a difference list get no node. Differences added
                     // under it mark only this group, which ClearNotError then tests.
                     TreeNode node = tvwDetail.Nodes.Add(adhesions[i].CodeDsn + " : " + adhesions[i].Valeur001);
 
-                    AffichageListDifference(differenceSociete, node.Nodes);
+                    AffichageListDifference(differenceAdhesion, node.Nodes);
                 }
             }
 
@@ -338,14 +338,14 @@ namespace ComparaisonFichierDSn
 
             for (int i = 0; i < virement.Count(); i++)
             {
-                List<Difference> differenceSociete = virement[i].GetList();
-                if (differenceSociete != null)
+                List<Difference> differenceVirement = virement[i].GetList();
+                if (differenceVirement != null)
                 {
                     // Payments are grouped the same way, labelled with Valeur001 and Valeur002.
                     TreeNode node = tvwDetail.Nodes.Add(virement[i].CodeDsn + " : " + virement[i].Valeur001 + " - " 
                                                                                + virement[i].Valeur002);
 
-                    AffichageListDifference(differenceSociete, node.Nodes);
+                    AffichageListDifference(differenceVirement, node.Nodes);
                 }
             }
 
@@ -378,8 +378,8 @@ namespace ComparaisonFichierDSn
 
             for (int i = 0; i < salaries.Count(); i++)
             {
-                List<Difference> differenceSociete = salaries[i].GetList();
-                if (differenceSociete != null)
+                List<Difference> differenceSalarie = salaries[i].GetList();
+                if (differenceSalarie != null)
                 {
                     TreeNode nodeSalarie = tvwDetail.Nodes.Add(salaries[i].GetValue("S21.G00.30.019") + " "
                                       + salaries[i].GetValue("S21.G00.30.003") + " "
@@ -389,7 +389,7 @@ namespace ComparaisonFichierDSn
                     // other section is tested by its fixed block code, so excluding a block hides
                     // all of its occurrences for every employee.
                     if (NotExclut(salaries[i].CodeDsn))
-                        AffichageListDifference(differenceSociete, nodeSalarie.Nodes.Add(salaries[i].CodeDsn + " : " + FAideDs.LibelleElementDsn(salaries[i].CodeDsn)).Nodes);
+                        AffichageListDifference(differenceSalarie, nodeSalarie.Nodes.Add(salaries[i].CodeDsn + " : " + FAideDs.LibelleElementDsn(salaries[i].CodeDsn)).Nodes);
 
                     // Code de pénibilité  S21.G00.34
                     if (NotExclut("S21.G00.34"))
