@@ -114,7 +114,7 @@ namespace ComparaisonFichierDSn
             this.chkErrorOnly.TabIndex = 6;
             this.chkErrorOnly.Text = "Afficher les différences uniquement";
             this.chkErrorOnly.UseVisualStyleBackColor = true;
-            this.chkErrorOnly.CheckedChanged += new System.EventHandler(this.BtnErrorOnly_CheckedChanged);
+            this.chkErrorOnly.CheckedChanged += new System.EventHandler(this.ChkErrorOnly_CheckedChanged);
             // 
             // btnClose
             // 
@@ -149,7 +149,7 @@ namespace ComparaisonFichierDSn
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Cohérence DSN";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.FenetrePrincipale_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
 

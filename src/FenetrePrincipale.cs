@@ -62,7 +62,7 @@ namespace ComparaisonFichierDSn
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void Form1_Load(object sender, EventArgs e)
+        private void FenetrePrincipale_Load(object sender, EventArgs e)
         {
             //Charge les paramêtres des fichiers complementaire
             FListExclusion.LoadXmlFile();
@@ -577,7 +577,7 @@ namespace ComparaisonFichierDSn
                 else
                     AfficheTreeViewSecondaireOneSalarie();
         }
-        private void BtnErrorOnly_CheckedChanged(object sender, EventArgs e)
+        private void ChkErrorOnly_CheckedChanged(object sender, EventArgs e)
         {
             // The filter removes nodes from the tree instead of hiding them, so any change of the
             // checkbox rebuilds the detail from the comparison. Unchecking it is the only way to
